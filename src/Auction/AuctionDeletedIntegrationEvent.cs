@@ -1,0 +1,16 @@
+namespace Brirelia.AcrOperations.IntegrationEvents.Auction
+{
+    /// <summary>
+    /// Carries just the identifying keys of a rule, with no section data. The class name differs
+    /// from the file name.
+    /// </summary>
+    public class AuctionDeletedIntegrationEvent
+    {
+        public string Id { get; set; }
+        public string AuctionId { get; set; }
+        public int ContractTypeId { get; set; }
+        public int? EnterpriseTypeId { get; set; }
+        public string RuleId { get; set; }
+        public string Product { get; set; }
+    }
+}

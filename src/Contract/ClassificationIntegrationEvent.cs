@@ -1,0 +1,7 @@
+namespace Brirelia.AcrOperations.IntegrationEvents.Contract
+{
+    public class ClassificationIntegrationEvent
+    {
+        public string ClassificationId { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Brirelia.AcrOperations.IntegrationEvents.Contract
+{
+    public class ContractDeletedIntegrationEvent
+    {
+        public string Id { get; set; }
+    }
+}

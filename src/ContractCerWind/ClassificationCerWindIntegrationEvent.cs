@@ -1,0 +1,10 @@
+namespace Brirelia.AcrOperations.IntegrationEvents.ContractCerWind
+{
+    /// <summary>
+    /// Carries only the classification id.
+    /// </summary>
+    public class ClassificationCerWindIntegrationEvent
+    {
+        public string ClassificationId { get; set; }
+    }
+}
