@@ -1,8 +1,7 @@
 namespace Brirelia.AcrOperations.IntegrationEvents.Auction
 {
     /// <summary>
-    /// Carries just the identifying keys of a rule, with no section data. The class name differs
-    /// from the file name.
+    /// Carries just the identifying keys of a rule, with no section data.
     /// </summary>
     public class AuctionDeletedIntegrationEvent
     {
