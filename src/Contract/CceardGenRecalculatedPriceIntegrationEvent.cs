@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using static Brirelia.AcrOperations.IntegrationEvents.Contract.CceardGenRecalculatedPriceIntegrationEvent;
 
 namespace Brirelia.AcrOperations.IntegrationEvents.Contract
 {
